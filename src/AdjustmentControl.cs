@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+using Valbetra.Uvc.Configurator.Helpers;
+using Valbetra.Uvc.Configurator.Navigation;
+using Valbetra.Uvc.Configurator.ViewModels;
+
+namespace Valbetra.Uvc.Configurator.View.Controls
+{
+    public partial class AdjustmentControl : UserControl
+    {
+        /// <summary>
+        /// Layout comes wholly from the markup; this class adds no logic.
+        /// </summary>
+        public AdjustmentControl()
+        {
+            InitializeComponent();
+        }
+    }
+}
