@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Valbetra.Uvc.Configurator.Helpers;
-using Valbetra.Uvc.Configurator.Navigation;
 using Valbetra.Uvc.Configurator.ViewModels;
 
 namespace Valbetra.Uvc.Configurator.View.Controls

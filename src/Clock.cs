@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Controls;
-using Valbetra.Uvc.Configurator.Helpers;
 
 namespace Valbetra.Uvc.Configurator.View.Controls
 {

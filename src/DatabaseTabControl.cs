@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using Valbetra.Uvc.Configurator.Helpers;
 using Valbetra.Uvc.Configurator.Properties;
 using Valbetra.Uvc.Configurator.ViewModels;
 

@@ -60,6 +60,11 @@ namespace Valbetra.Uvc.Configurator.View
         }
 
         #region Event handlers
+        void OkButtonClick(object sender, RoutedEventArgs e)
+        {
+            viewModel.Login((string)RoleComboBox.SelectedValue, passBox.Password);
+        }
+
         void CancelButtonClick(object sender, RoutedEventArgs e)
         {
             DialogResult = false;
@@ -71,7 +76,7 @@ namespace Valbetra.Uvc.Configurator.View
         void RoleComboBoxSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // The plain user role needs no password, so the box is disabled and cleared.
-            if ((string)RoleComboBox.SelectedValue == Resources.Authentication_LoginName_User)
+            if ((string)RoleComboBox.SelectedValue == Properties.Resources.Authentication_LoginName_User)
             {
                 passBox.IsEnabled = false;
                 passBox.Password = string.Empty;

@@ -1,0 +1,10 @@
+using Valbetra.Uvc.Configurator.ViewModels;
+
+namespace Valbetra.Uvc.Configurator.View
+{
+    public interface IPasswordView
+    {
+        void SetViewModel(IPasswordViewModel vm);
+        void Close();
+    }
+}
