@@ -7,7 +7,7 @@ namespace Valbetra.Uvc.Configurator.View.Controls
     public partial class BoardCommunicatorView : UserControl
     {
         /// <summary>
-        /// The class name differs from the file name; all content comes from the markup.
+        /// Layout comes wholly from the markup; this class adds no logic.
         /// </summary>
         public BoardCommunicatorView()
         {
